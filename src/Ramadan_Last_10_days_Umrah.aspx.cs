@@ -1,0 +1,18 @@
+using System;
+using System.Net.Mail;
+using Hajj_Umrah.Account;
+
+namespace Hajj_Umrah
+{
+    public partial class Ramadan_Last_10_days_Umrah : System.Web.UI.Page
+    {
+        /// <summary>
+        /// No code runs on load; the page shows only what its markup declares.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+      
+    }
+}

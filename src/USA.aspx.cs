@@ -1,0 +1,15 @@
+namespace Hajj_Umrah
+{
+    using System;
+
+    public partial class USA : System.Web.UI.Page
+    {
+        /// <summary>
+        /// No code runs on load; the page shows only what its markup declares.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
