@@ -1,0 +1,21 @@
+CREATE TABLE Users (
+    pId CHAR(36) PRIMARY KEY,
+    Username VARCHAR(255),
+    ApplicationName VARCHAR(255),
+    Email VARCHAR(128),
+    Comment VARCHAR(128),
+    Password VARCHAR(255),
+    PasswordQuestion VARCHAR(255),
+    PasswordAnswer VARCHAR(255),
+    IsApproved BOOLEAN,
+    LastActivityDate DATETIME,
+    LastLoginDate DATETIME,
+    LastPasswordChangedDate DATETIME,
+    CreationDate DATETIME,
+    IsLockedOut BOOLEAN,
+    LastLockedOutDate DATETIME,
+    FailedPasswordAttemptCount INTEGER,
+    FailedPasswordAttemptWindowStart DATETIME,
+    FailedPasswordAnswerAttemptCount INTEGER,
+    FailedPasswordAnswerAttemptWindowStart DATETIME
+);

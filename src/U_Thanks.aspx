@@ -1,0 +1,4 @@
+<%@ Page Title="Thanks" Language="C#" MasterPageFile="~/Hajj_Umrah.Master" AutoEventWireup="true" CodeBehind="U_Thanks.aspx.cs" Inherits="Hajj_Umrah.U_Thanks" %>
+<asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <h2>Thanks</h2>
+</asp:Content>
