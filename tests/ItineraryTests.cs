@@ -46,7 +46,7 @@ namespace Hajj_Umrah.Tests
             Assert.Equal(new[] { "1 JFK JED", "2 JED JFK", "3  ", "4  " },
                 legs.Select(l => l.Sequence + " " + l.From + " " + l.To));
 
-            var itinerary = new Itinerary(legs.ToList());
+            var itinerary = new Itinerary(legs);
             Assert.Equal(2, itinerary.NumberOgLegs);
             Assert.True(itinerary.IsReturnItinerary);
             Assert.Equal(
