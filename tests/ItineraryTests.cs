@@ -30,7 +30,8 @@ namespace Hajj_Umrah.Tests
             Assert.Equal(new DateTime(2012, 10, 5), legs[0].RequestedDepartureDate);
             Assert.Equal(new DateTime(2012, 10, 11), legs[1].RequestedArrivalDate);
             Assert.Equal(new DateTime(2012, 10, 30), legs[2].RequestedDepartureDate);
-            Assert.Equal(new DateTime(2012, 11, 2), legs[3].RequestedArrivalDate);
+            Assert.Equal(new DateTime(2012, 11, 2), legs[3].RequestedDepartureDate);
+            Assert.Null(legs[3].RequestedArrivalDate);
 
             var itinerary = new Itinerary(legs);
             Assert.Equal(4, itinerary.NumberOgLegs);

@@ -85,9 +85,9 @@ namespace bradeTro.Code.BusinessLogic
                 ItineraryLeg leg4 = new ItineraryLeg
                 {
                     Sequence = sequence,
-                    RequestedDepartureDate = null,
+                    RequestedDepartureDate = Convert.ToDateTime(haj.InboundSideAirportDepartureDate),
                     DepartureAirport = haj.InboundSideAirport,
-                    RequestedArrivalDate = Convert.ToDateTime(haj.InboundSideAirportDepartureDate),
+                    RequestedArrivalDate = null,
                     ArrivalAirport = haj.USADepartureAirport
                 };
                 legs.Add(leg4);

@@ -36,8 +36,7 @@ namespace bradeTro.Code.BusinessLogic
             if (string.IsNullOrEmpty(this.DepartureAirport) && string.IsNullOrEmpty(this.ArrivalAirport))
                 return string.Empty;
 
-            string result = this.DepartureAirport + "/" + ArrivalAirport + "       ";
-            result = result.TrimEnd('/');
+            string result = (this.DepartureAirport + "/" + ArrivalAirport).TrimEnd('/') + "       ";
             if (RequestedDepartureDate.HasValue)
             {
                 // The dash joins the arrival part that follows.
