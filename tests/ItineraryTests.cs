@@ -34,7 +34,7 @@ namespace Hajj_Umrah.Tests
             Assert.Null(legs[3].RequestedArrivalDate);
 
             var itinerary = new Itinerary(legs);
-            Assert.Equal(4, itinerary.NumberOgLegs);
+            Assert.Equal(4, itinerary.NumberOfLegs);
             Assert.False(itinerary.IsReturnItinerary);
         }
 
@@ -48,7 +48,7 @@ namespace Hajj_Umrah.Tests
                 legs.Select(l => l.Sequence + " " + l.From + " " + l.To));
 
             var itinerary = new Itinerary(legs);
-            Assert.Equal(2, itinerary.NumberOgLegs);
+            Assert.Equal(2, itinerary.NumberOfLegs);
             Assert.True(itinerary.IsReturnItinerary);
             Assert.Equal(
                 "JFK-JED " + Long(10, 5) + " Best Available Arrival; JED-JFK " + Long(10, 30) + " Best Available Arrival; {From3}",

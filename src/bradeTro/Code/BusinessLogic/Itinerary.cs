@@ -16,7 +16,7 @@ namespace bradeTro.Code.BusinessLogic
 
         public List<ItineraryLeg> Legs;
         
-        public int NumberOgLegs = 0;
+        public int NumberOfLegs = 0;
 
         public bool IsReturnItinerary = true;
 
@@ -28,9 +28,9 @@ namespace bradeTro.Code.BusinessLogic
             //calculate the number of legs
             foreach (ItineraryLeg itineraryLeg in legs.Where(itineraryLeg => !string.IsNullOrEmpty(itineraryLeg.From)))
             {
-                NumberOgLegs++;
+                NumberOfLegs++;
             }
-            if (NumberOgLegs > 2)
+            if (NumberOfLegs > 2)
                 IsReturnItinerary = false;
 
             // Needs at least two legs, or indexing throws. A return trip means at most two real
