@@ -18,7 +18,7 @@ namespace bradeTro.Code.BusinessLogic
             //outbound flights
             if (string.IsNullOrEmpty(haj.OutboundSideAirport))
             {
-                ItineraryLeg leg4 = new ItineraryLeg
+                ItineraryLeg outboundLeg = new ItineraryLeg
                 {
                     Sequence = sequence++,
                     RequestedDepartureDate = Convert.ToDateTime(haj.USADepartureRequestedDate),
@@ -27,7 +27,7 @@ namespace bradeTro.Code.BusinessLogic
                     ArrivalAirport = "JED"
                 };
 
-                legs.Add(leg4);
+                legs.Add(outboundLeg);
             }
             else
             {
@@ -58,7 +58,7 @@ namespace bradeTro.Code.BusinessLogic
             //inbound flights
             if (string.IsNullOrEmpty(haj.InboundSideAirport))
             {
-                ItineraryLeg leg3 = new ItineraryLeg
+                ItineraryLeg returnLeg = new ItineraryLeg
                 {
                     Sequence = sequence,
                     RequestedDepartureDate = new DateTime(2012, 10, 30),
@@ -66,7 +66,7 @@ namespace bradeTro.Code.BusinessLogic
                     RequestedArrivalDate = null,
                     ArrivalAirport = haj.USADepartureAirport
                 };
-                legs.Add(leg3);
+                legs.Add(returnLeg);
             }
             else
             {
@@ -98,7 +98,7 @@ namespace bradeTro.Code.BusinessLogic
             //pad with empty legs to get exactly 4
             while (sequence < 4)
             {
-                ItineraryLeg leg5 = new ItineraryLeg
+                ItineraryLeg emptyLeg = new ItineraryLeg
                 {
                     Sequence = sequence = sequence + 1,
                     RequestedDepartureDate = null,
@@ -106,7 +106,7 @@ namespace bradeTro.Code.BusinessLogic
                     RequestedArrivalDate = null,
                     ArrivalAirport = ""
                 };
-                legs.Add(leg5);
+                legs.Add(emptyLeg);
             }
 
             return legs;
