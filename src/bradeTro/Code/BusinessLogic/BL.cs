@@ -100,7 +100,7 @@ namespace bradeTro.Code.BusinessLogic
             {
                 ItineraryLeg emptyLeg = new ItineraryLeg
                 {
-                    Sequence = sequence = sequence + 1,
+                    Sequence = ++sequence,
                     RequestedDepartureDate = null,
                     DepartureAirport = "",
                     RequestedArrivalDate = null,
