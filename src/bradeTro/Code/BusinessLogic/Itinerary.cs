@@ -51,18 +51,14 @@ namespace bradeTro.Code.BusinessLogic
             foreach (ItineraryLeg itineraryLeg in
                 this.Legs.Where(itineraryLeg => !string.IsNullOrEmpty(itineraryLeg.From)))
             {
-                var replacementDictionary = itineraryLeg.ToDictionary();
-
-                foreach (var item in replacementDictionary)
+                foreach (var item in itineraryLeg.ToDictionary())
                 {
                     // A literal, case-sensitive replace of every occurrence.
                     sb.Replace(item.Key, item.Value);
                 }
             }
 
-            string text = sb.ToString();
-
-            return text;
+            return sb.ToString();
         }
     }
 
